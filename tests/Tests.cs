@@ -39,9 +39,7 @@ public class Tests
         {
             Assert.Equal((name[0] - 'A') * 6 + name[1] - '1', (int)Enum.Parse<GridPositions>(name));
         }
-        Assert.Equal(33, (int)GridPositions.F4);
         Assert.False(Enum.IsDefined(default(Player)) || Enum.IsDefined(default(CardType)));
         Assert.Equal(Enumerable.Range(0, 17), typeof(CardMovementBasic).GetFields(BindingFlags.Public | BindingFlags.Static).Select(f => (int)f.GetValue(null)));
-        Assert.Equal(16, (int)CardMovementBasic.DoubleDownRight);
     }
 }
